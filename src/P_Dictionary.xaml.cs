@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text.Json;
 using Microsoft.Maui.Graphics;
 
-using static M_AkkadianDictionary.XDataManager;
 using static M_AkkadianDictionary.XMethoden;
 
 namespace M_AkkadianDictionary

@@ -1,0 +1,9 @@
+namespace M_AkkadianDictionary;
+
+public partial class AppShell : Shell
+{
+    public AppShell()
+    {
+        InitializeComponent();
+    }
+}
