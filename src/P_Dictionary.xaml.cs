@@ -43,8 +43,8 @@ namespace M_AkkadianDictionary
 		// ------------ search & filter methods ------------------
 		private void SBar_filter_TextChanged(object sender, TextChangedEventArgs e)
 		{
-			// Resetting the picker raises SelectedIndexChanged, which clears the search text and
-			// _filter; the text is read from the sender afterwards so the typed value is not lost.
+			// Resetting the picker raises SelectedIndexChanged, which ignores the reset (-1), so the
+			// typed text is kept and searched.
 			if (Pkr_Filter.SelectedIndex != -1)
 				Pkr_Filter.SelectedIndex = -1;  // hier wird der event "SelectedIndexChanged" ausgerufen
 
@@ -108,12 +108,15 @@ namespace M_AkkadianDictionary
 		// --- filter list entweder by user choice or by building IEnumerable
 		private void Pkr_Filter_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			// The choice is read first: clearing the search text below resets the picker to -1.
+			int choice = (sender as Picker).SelectedIndex;
+			if (choice == -1) // the search's own reset
+				return;
+
 			// Picking a filter clears the search text; that raises TextChanged with an empty
 			// string, which shows the full list before the chosen filter is applied.
 			SBar_filter.Text = "";
 			_filter = "";
-
-			int choice = (sender as Picker).SelectedIndex;
 
 			switch (choice)
 			{
