@@ -77,7 +77,7 @@ namespace M_AkkadianDictionary
 	    {
 		    base.OnSleep();
             List<int> selected = new();
-            if (_dictionary != null)
+            if (_dictionary?.Count > 0)
             {
             foreach (var item in _dictionary)
             {

@@ -23,8 +23,7 @@ public partial class P_Help : ContentPage
         // Reassigning ItemsSource on each appearance raises this event with no selection.
         if (Pkr_Help.SelectedIndex != -1)
         {
-            _idx = Pkr_Help.SelectedIndex;
-            Lbl_HelpText.Text = App.GetResxText("helpItem" + _idx);
+            Lbl_HelpText.Text = App.GetResxText("helpItem" + Pkr_Help.SelectedIndex);
         }
     }
 }

@@ -4,6 +4,7 @@
 using System.Globalization;
 using System.Reflection;
 using M_AkkadianDictionary;
+#pragma warning disable CS0612 // named sizes are obsolete, but the app's pages still use them
 using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Dispatching;
 
@@ -11,7 +12,6 @@ namespace DeviceStandIn
 {
     public class Phone
     {
-        public App App { get; }
         public Shell Shell { get; }
         readonly Window window;
 
@@ -35,8 +35,8 @@ namespace DeviceStandIn
         Phone(MauiApp mauiApp)
         {
             var context = new MauiContext(new AlertingServices(mauiApp.Services));
-            App = (App)mauiApp.Services.GetRequiredService<IApplication>();
-            window = (Window)((IApplication)App).CreateWindow(null);
+            var app = mauiApp.Services.GetRequiredService<IApplication>();
+            window = (Window)app.CreateWindow(null);
             var windowHandler = new WindowStandInHandler();
             windowHandler.SetMauiContext(context);
             window.Handler = windowHandler;
