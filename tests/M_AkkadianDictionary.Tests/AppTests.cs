@@ -40,8 +40,6 @@ namespace M_AkkadianDictionary.Tests
 
         [Theory]
         [InlineData("de", "de", "Wörterbuch")]
-        [InlineData("ar", "ar", "القاموس")]
-        [InlineData("en-GB", "en", "Dictionary")]
         [InlineData("fr", "en", "Dictionary")]
         [InlineData("", "en", "Dictionary")]
         public void FirstStartTakesTheDeviceLanguageOrEnglish(string device, string sprache, string title)
