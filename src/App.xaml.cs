@@ -45,7 +45,7 @@ namespace M_AkkadianDictionary
 		    base.OnStart();
             // On a missing or unreadable list the app keeps an empty dictionary and skips
             // restoring marks.
-            _dictionary = await MStrorage.GetEmbeddedXML<List<Word>>("AkkadianDictionary.xml");
+            _dictionary = await MStorage.GetEmbeddedXML<List<Word>>("AkkadianDictionary.xml");
             if (_dictionary == null)
             {
                 _dictionary = new List<Word>();

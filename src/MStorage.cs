@@ -8,7 +8,7 @@ using System.Xml.Serialization;
 
 namespace M_AkkadianDictionary
 {
-    public class MStrorage
+    public class MStorage
     {
         /// <summary>
         /// Reads an XML file from the app package into T. On any failure an alert is shown and
