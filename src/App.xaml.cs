@@ -20,8 +20,8 @@ namespace M_AkkadianDictionary
                 // Only Arabic, English and German are supported; any other device language falls
                 // back to English.
                 var lang = System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName;
-                var languges = new List<string> { "ar", "en", "de" };
-                lang = languges.Contains(lang) ? lang : "en";
+                var languages = new List<string> { "ar", "en", "de" };
+                lang = languages.Contains(lang) ? lang : "en";
                 _mySettings = new AppSettings
                 {
                     sprache = lang,
@@ -53,14 +53,14 @@ namespace M_AkkadianDictionary
             }
             List<int> selected;
             // Marks are stored as a JSON array of word ids; ids absent from the list are ignored.
-            var tmp = Preferences.Get("isSelected", "", null);
-            if (string.IsNullOrEmpty(tmp))
+            var savedMarks = Preferences.Get("isSelected", "", null);
+            if (string.IsNullOrEmpty(savedMarks))
             {
                 selected = new List<int>();
             }
             else
             {   
-                selected = JsonSerializer.Deserialize<List<int>>(tmp);
+                selected = JsonSerializer.Deserialize<List<int>>(savedMarks);
             }
             if (selected.Count > 0)
             {

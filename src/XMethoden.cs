@@ -18,15 +18,15 @@ namespace M_AkkadianDictionary
             select c).Normalize(NormalizationForm.FormC);
         }
 
-        internal static string GetArabicNummbers(string text)
+        internal static string GetArabicNumbers(string text)
         {
             // The first ten entries are Arabic-Indic digits and the next ten their Western
             // counterparts, in the same order, so entry i is replaced by entry i + 10.
-            List<char> eImg = new List<char> { '٠', '١', '٢', '٣', '٤', '٥', '٦', '٧', '٨', '٩', '0', '1', '2', '3', '4', '5', '6', '7', '8', '9' };
+            List<char> digits = new List<char> { '٠', '١', '٢', '٣', '٤', '٥', '٦', '٧', '٨', '٩', '0', '1', '2', '3', '4', '5', '6', '7', '8', '9' };
 
             for (int i = 0; i < 10; i++)
             {
-                text = text.Replace(eImg[i], eImg[i + 10]);
+                text = text.Replace(digits[i], digits[i + 10]);
             }
             return text;
         }
