@@ -14,7 +14,7 @@ namespace M_AkkadianDictionary
 
         public App(IServiceProvider serviceProvider)
         {
-            var settings = Preferences.Get("mySettings", "", null);
+            var settings = Preferences.Get("mySettings", "");
             if (string.IsNullOrEmpty(settings))
             {
                 // Only Arabic, English and German are supported; any other device language falls
@@ -53,7 +53,7 @@ namespace M_AkkadianDictionary
             }
             List<int> selected;
             // Marks are stored as a JSON array of word ids; ids absent from the list are ignored.
-            var savedMarks = Preferences.Get("isSelected", "", null);
+            var savedMarks = Preferences.Get("isSelected", "");
             if (string.IsNullOrEmpty(savedMarks))
             {
                 selected = new List<int>();

@@ -56,9 +56,8 @@ namespace M_AkkadianDictionary
                 return value;
             }
 
-            string _data = value.ToString();
             string returnText = string.Empty;
-            foreach(char c in _data)
+            foreach(char c in value.ToString())
             {
                 if (symbols.Contains(c))
                 {

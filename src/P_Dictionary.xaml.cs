@@ -156,8 +156,8 @@ namespace M_AkkadianDictionary
 		private async void Btn_Help_Clicked(object sender, EventArgs e)
 		{
 			// The ToolbarItem's ClassId holds the help page index and must parse as an integer.
-			P_Help._idx = Convert.ToInt32((sender as ToolbarItem).ClassId.ToString());
-			await Shell.Current.GoToAsync($"///Help");
+			P_Help._idx = Convert.ToInt32((sender as ToolbarItem).ClassId);
+			await Shell.Current.GoToAsync("///Help");
 		}
 
 		// We also need to check the window size changes and act accordingly
